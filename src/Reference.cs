@@ -225,3 +225,111 @@ namespace TcTest.BatchExecutionWS {
         STARTS_WITH,
     }
 }
+namespace TcTest.BatchExecutionWS {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancel", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class cancel {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelResponse", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class cancelResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="resume", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class resume {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="resumeResponse", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class resumeResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="executeWorkflow", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class executeWorkflow {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public batchExecutionView arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="executeWorkflowResponse", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class executeWorkflowResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="executeWorkflowWithData", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class executeWorkflowWithData {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public batchExecutionDataView arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="executeWorkflowWithDataResponse", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class executeWorkflowWithDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long @return;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="pause", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class pause {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string arg0;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="pauseResponse", WrapperNamespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/", IsWrapped=true)]
+    public partial class pauseResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/")]
+    public partial class batchExecutionView {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string workflowName;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/")]
+    public partial class batchExecutionDataView {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string workflowName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string data;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/")]
+    public partial class FaultBean {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string message;
+    }
+}
