@@ -326,10 +326,9 @@ namespace TcTest.BatchExecutionWS {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/")]
+    [System.Xml.Serialization.XmlRootAttribute("BatchException", Namespace="http://service.api.batchexecution.webservices.trucredential.calbevex.com/")]
     public partial class FaultBean {
         
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string message;
     }
 }
